@@ -1,0 +1,29 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+
+namespace AssemblyFromStackTrace
+{
+    public class CallingAssemblyLocator
+    {
+        private static Assembly callingAssemblyByStackTrace()
+        {
+            Assembly executingAssembly = Assembly.GetExecutingAssembly();
+            StackTrace currentStackFrame = new StackTrace();
+            foreach (StackFrame stackFrame in currentStackFrame.GetFrames())
+            {
+                Assembly ownerAssembly = stackFrame.GetMethod().DeclaringType.Assembly;
+                if (ownerAssembly != executingAssembly) return ownerAssembly;
+            }
+            return executingAssembly;
+        }
+        static CallingAssemblyLocator()
+        {
+            Console.WriteLine("Assembly.GetExecutingAssembly() returns: " + Assembly.GetExecutingAssembly());
+            Console.WriteLine("Assembly.GetEntryAssembly() returns: " + Assembly.GetEntryAssembly());
+            Console.WriteLine("Assembly.GetCallingAssembly() returns: " + Assembly.GetCallingAssembly());
+            var sas = callingAssemblyByStackTrace();
+            Console.WriteLine("The calling Assembly is " + sas);
+        }
+    }
+}
