@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using AssemblyFromStackTrace;
 using NUnit.Framework;
 
@@ -9,7 +11,11 @@ namespace AssemblyFromStackTraceTest
         [Test]
         public void Test1()
         {
-            AssemblyFromStackTrace.Class1 instance = new AssemblyFromStackTrace.Class1();
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            AssemblyFromStackTrace.CallingAssemblyLocator instance = new AssemblyFromStackTrace.CallingAssemblyLocator();
+            Assert.That(output.ToString(), Does.Contain("Assembly.GetExecutingAssembly() returns: " + typeof(CallingAssemblyLocator).Assembly));
+            Assert.That(output.ToString(), Does.Contain("The calling Assembly is " + typeof(TestClass).Assembly));
         }
     }
 }
