@@ -9,8 +9,8 @@ namespace AssemblyFromStackTrace
         private static Assembly callingAssemblyByStackTrace()
         {
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
-            StackTrace currentStackFrame = new StackTrace();
-            foreach (StackFrame stackFrame in currentStackFrame.GetFrames())
+            StackTrace stackTrace = new StackTrace();
+            foreach (StackFrame stackFrame in stackTrace.GetFrames())
             {
                 Assembly ownerAssembly = stackFrame.GetMethod().DeclaringType.Assembly;
                 if (ownerAssembly != executingAssembly) return ownerAssembly;
