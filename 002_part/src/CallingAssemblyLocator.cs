@@ -22,8 +22,7 @@ namespace AssemblyFromStackTrace
             Console.WriteLine("Assembly.GetExecutingAssembly() returns: " + Assembly.GetExecutingAssembly());
             Console.WriteLine("Assembly.GetEntryAssembly() returns: " + Assembly.GetEntryAssembly());
             Console.WriteLine("Assembly.GetCallingAssembly() returns: " + Assembly.GetCallingAssembly());
-            var sas = callingAssemblyByStackTrace();
-            Console.WriteLine("The calling Assembly is " + sas);
+            Console.WriteLine("The calling Assembly is " + callingAssemblyByStackTrace());
         }
     }
 }
