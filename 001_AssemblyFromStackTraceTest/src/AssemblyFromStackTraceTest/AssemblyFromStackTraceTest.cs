@@ -13,7 +13,7 @@ namespace AssemblyFromStackTraceTest
         {
             StringWriter output = new StringWriter();
             Console.SetOut(output);
-            AssemblyFromStackTrace.CallingAssemblyLocator instance = new AssemblyFromStackTrace.CallingAssemblyLocator();
+            new CallingAssemblyLocator();
             Assert.That(output.ToString(), Does.Contain("Assembly.GetExecutingAssembly() returns: " + typeof(CallingAssemblyLocator).Assembly));
             Assert.That(output.ToString(), Does.Contain("The calling Assembly is " + typeof(TestClass).Assembly));
         }
